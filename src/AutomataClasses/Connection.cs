@@ -75,7 +75,8 @@ namespace BrireRel.AutomataClasses
 		/// Действие
 		/// </summary>
 		private Action _action;
-		[System.ComponentModel.Category("Действие")]
+		// Категория не совпадает с именем свойства: такую категорию PropertyGrid в Mono не показывает
+		[System.ComponentModel.Category("Выходное воздействие")]
 		[System.ComponentModel.DisplayName("Действие")]
 		public Action action
 		{
@@ -106,6 +107,14 @@ namespace BrireRel.AutomataClasses
 					_state1Id = state1.Id,
 					_state2Id = state2.Id
 				};
+		}
+
+		/// <summary>
+		/// Строка перехода в списке переходов
+		/// </summary>
+		public override string ToString()
+		{
+			return string.Format("{0} -> {1}: {2} (слева {3}, спереди {4})", State1Id, State2Id, action, leftcloser, frontclose);
 		}
 	}
 }
