@@ -15,14 +15,13 @@ namespace BrireRel.Tests
             Framework.state = 0;
         }
 
-        private static Connection Add(int from, int to, bool leftcloser, bool frontclose, Action action)
+        private static void Add(int from, int to, bool leftcloser, bool frontclose, Action action)
         {
             Connection connection = Connection.GetConnection(new State { Id = from }, new State { Id = to });
             connection.leftcloser = leftcloser;
             connection.frontclose = frontclose;
             connection.action = action;
             Framework.connections.Add(connection);
-            return connection;
         }
 
         [Fact]
