@@ -17,6 +17,10 @@ namespace BrireRel
                 {
                     components.Dispose();
                 }
+                if (disposing && (field != null))
+                {
+                    field.Dispose();
+                }
                 base.Dispose(disposing);
             }
 
@@ -43,8 +47,10 @@ namespace BrireRel
                     // wall colour.
                     unpassable = field.GetPixel(0, 0);
                 }
-                catch
-                { }
+                catch (Exception e)
+                {
+                    throw new InvalidOperationException("Не удалось загрузить поле images/field.bmp", e);
+                }
             }
             SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
         }
