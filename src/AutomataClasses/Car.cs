@@ -29,8 +29,7 @@ namespace BrireRel.AutomataClasses
 
         private void Line(PaintEventArgs e, Vector2 p1, Vector2 p2)
         {
-            Pen a = Pens.Blue;
-            e.Graphics.DrawLine(a, (int)p1.X, (int)p1.Y, (int)p2.X, (int)p2.Y);
+            e.Graphics.DrawLine(Pens.Blue, (int)p1.X, (int)p1.Y, (int)p2.X, (int)p2.Y);
         }
         public Car(Vector2 pos)
         {
@@ -45,14 +44,9 @@ namespace BrireRel.AutomataClasses
         }
         public void Paint(PaintEventArgs e)
         {
-            Pen a = Pens.Blue;
-            int X = (int)position.X;
-            int Y=(int)position.Y;
             Vector2
-                v1 = new Vector2(10, 0),
-                v2 = new Vector2(10, 0),
-                newv1 = v1,
-                newv2 = v2;
+                newv1 = new Vector2(10, 0),
+                newv2 = new Vector2(10, 0);
             // Both vectors start as (10,0); the second is turned a further quarter turn, so they
             // are the car's forward and sideways half-axes, giving a 20x20 square.
             newv1.TransformCoordinate(Matrix.RotationZ(ang));
